@@ -12,6 +12,6 @@ namespace EditTemplate
         /// Must be assigned before frmConfigurar loads; the dialog dereferences it without a null
         /// check.
         /// </summary>
-        public static MainTemplate Template { get; set; }
+        public static Template Template { get; set; }
     }
 }

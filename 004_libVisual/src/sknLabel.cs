@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace lib.Visual.Components
+{
+    public class sknLabel : Label
+    {
+    }
+}
