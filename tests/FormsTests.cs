@@ -63,6 +63,16 @@ namespace Tests
                 Assert.Equal("2", Controle<TextBox>(frm, "txtIdPrimaryKey").Text);
                 Assert.Equal("(", Controle<TextBox>(frm, "txtIncAllAntes").Text);
 
+                // Types "x12" as WM_CHAR (0x0102) messages: the Integer box drops the letter, keeps the digits.
+                TextBox txtId = Controle<TextBox>(frm, "txtIdPrimaryKey");
+                txtId.Text = "";
+                foreach (char c in "x12")
+                {
+                    Message m = Message.Create(txtId.Handle, 0x0102, (System.IntPtr)c, System.IntPtr.Zero);
+                    typeof(TextBox).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(txtId, new object[] { m });
+                }
+                Assert.Equal("12", txtId.Text);
+
                 Controle<TextBox>(frm, "txtTabela").Text = "<tabela>";
                 Clica(frm, "btnCancel");
                 Assert.Equal(DialogResult.Cancel, frm.DialogResult);

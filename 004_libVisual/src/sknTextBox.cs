@@ -24,6 +24,16 @@ namespace lib.Visual.Components
         public bool AutoTab { get; set; }
         public string TextFormat { get; set; }
         public enmTextType TextType { get; set; }
+
+        /// <summary>
+        /// A box of Integer type takes digits only; control keys still work.
+        /// </summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (this.TextType == enmTextType.Integer && !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+                e.Handled = true;
+            base.OnKeyPress(e);
+        }
     }
 
     public enum enmTextType
