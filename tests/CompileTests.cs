@@ -84,6 +84,8 @@ namespace Tests
             tpl.CommandTypes.Add(Tipo("%P%", "primeiro", true, false, false));
             tpl.CommandTypes.Add(Tipo("%U%", "ultimo", false, true, false));
             tpl.CommandTypes.Add(Tipo("%D%", "demais", false, false, true));
+            // A type whose name was left empty replaces nothing.
+            tpl.CommandTypes.Add(Tipo("", "vazio", true, true, true));
 
             Assert.Equal("Nome string primeiro%U%%D%\r\n" +
                          "Limite decimal %P%%U%demais\r\n" +

@@ -7,8 +7,8 @@ namespace DllTemplate
     {
         public CommandType()
         {
-            // Name is the placeholder text searched for inside repeated lines; an empty Name makes
-            // every match attempt hit position zero.
+            // Name is the placeholder text searched for inside repeated lines; an empty Name is
+            // skipped.
             Name       = "";
             TagString  = "";
             TagInteger = "";

@@ -154,7 +154,8 @@ namespace DllTemplate
                     {
                         // Type commands are substituted before field tags, so a type tag's text
                         // may itself contain field tags that are then filled for this field.
-                        if (repl.LastIndexOf(tpl.CommandTypes[j].Name) != -1)
+                        if (!string.IsNullOrEmpty(tpl.CommandTypes[j].Name) &&
+                             repl.LastIndexOf(tpl.CommandTypes[j].Name) != -1)
                         {
                             repl = repl.Replace(tpl.CommandTypes[j].Name, getValorCmdType(tpl.CommandTypes[j], tbl.Fields[i].Type));
                         }
