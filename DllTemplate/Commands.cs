@@ -8,7 +8,7 @@ namespace DllTemplate
         public Commands()
         {
             // Line markers are compared against the first character of a template line as a
-            // one-character string, so only the first character of each marker can ever match.
+            // one-character string, so a marker of more than one character never matches.
             LnNormal = "";
             LnRepeat = "";
             LnAddRepeat = "";

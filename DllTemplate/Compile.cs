@@ -17,9 +17,8 @@ namespace DllTemplate
             {
                 string linha = linhas[i];
 
-                // A line whose first character matches no marker is dropped: it falls through
-                // unchanged, but only marked lines add output, and unmarked text still appends raw
-                // here.
+                // A line whose first character matches no marker falls through unchanged and is
+                // appended raw below.
                 if (linha.Length != 0 && linha[0].ToString() == tpl.Commands.LnNormal)
                 {
                     linha = ReplaceCommands(linha, tpl, tbl, NameSpace);
